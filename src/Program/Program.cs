@@ -41,7 +41,7 @@ namespace @this
                 Console.WriteLine(laptop);
             }
 
-            matriX matrix = new matriX(10, 10);
+            Matrix matrix = new Matrix(10, 10);
             Console.WriteLine();
             for (int i = 0; i < matrix.Rows; i++)
             {

@@ -2,12 +2,12 @@ using Xunit;
 
 namespace @this
 {
-    public class matriXTests
+    public class MatrixTests
     {
         [Fact]
         public void CellsReadBackAndOutOfRangeIsIgnored()
         {
-            matriX matrix = new matriX(2, 3);
+            Matrix matrix = new Matrix(2, 3);
             for (int r = 0; r < matrix.Rows; r++)
             {
                 for (int c = 0; c < matrix.Columns; c++)

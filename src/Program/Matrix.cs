@@ -1,11 +1,11 @@
 namespace @this
 {
-    class matriX
+    class Matrix
     {
         private int[,] matrix;
         private int rows;
 
-        public matriX(int rows, int columns)
+        public Matrix(int rows, int columns)
         {
             matrix = new int[rows, columns];
             this.Rows = rows;
