@@ -7,7 +7,7 @@ namespace @this
     class Shop : IEnumerable
     {
         private Laptop[] laptops;
-        private List<Laptop> foundlaptops;
+        private List<Laptop> foundLaptops;
 
         public Shop(int count)
         {
@@ -15,10 +15,9 @@ namespace @this
             
         }
 
-        private List<Laptop> GetLaptopBrand(string brandName)
+        private List<Laptop> GetLaptopsByBrand(string brandName)
         {
-            foundlaptops = new List<Laptop>();
-            foundlaptops.Clear();
+            foundLaptops = new List<Laptop>();
 
             for (int i = 0; i < laptops.Length; i++)
             {
@@ -26,17 +25,17 @@ namespace @this
                 {
                     if (laptops[i].Brand.Equals(brandName))
                     {
-                        foundlaptops.Add(laptops[i]);
+                        foundLaptops.Add(laptops[i]);
                     }
                 }
             }
-            return foundlaptops;
+            return foundLaptops;
         }
         public List<Laptop> this[string brand]
         {
             get
             {
-                return GetLaptopBrand(brand);
+                return GetLaptopsByBrand(brand);
             }
         }
         public Laptop this[int index]
